@@ -1,0 +1,13 @@
+namespace CMS.Views
+{
+    /// <summary>
+    /// 编辑入库单表体对象的输入对象模型。
+    /// </summary>
+    public class Ceb213MessageInvtRefundListUpInput : Ceb213MessageInvtRefundHeadCrInput
+    {
+        /// <summary>
+        /// ID。
+        /// </summary>
+        public long id { get; set; }
+	}
+}

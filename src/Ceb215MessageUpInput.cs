@@ -1,0 +1,13 @@
+namespace CMS.Views
+{
+    /// <summary>
+    /// 编辑入库（直购进口）清单对象的输入对象模型。
+    /// </summary>
+    public class Ceb215MessageUpInput : Ceb215MessageCrInput
+    {
+        /// <summary>
+        /// 主键。
+        /// </summary>
+        public long id { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+namespace CMS.Views
+{
+    /// <summary>
+    /// 编辑海关订单回执对象的输入对象模型。
+    /// </summary>
+    public class Ceb304MessageUpInput : Ceb303MessageOrderHeadCrInput
+    {
+        /// <summary>
+        /// ID。
+        /// </summary>
+        public long id { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+namespace CMS.Views
+{
+    /**
+    * 进境货物备案清单退单输入
+    * */
+    public class Ceb508MessageCrInput
+    {
+        /// <summary>
+        /// An id of 0 when none is sent.
+        /// </summary>
+        public long id { get; set; }
+        public string returnStatus { get; set; }
+        public DateTime? returnTime { get; set; }
+        public string returnInfo { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace CMS.Views;
+
+/// <summary>
+/// 新增单证清单订单
+/// </summary>
+public class Ceb512MessageUpInput : Ceb511MessageCrInput
+{
+    /// <summary>
+    /// 编号
+    /// </summary>
+    public long id { get; set; }
+}

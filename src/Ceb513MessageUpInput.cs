@@ -1,0 +1,12 @@
+namespace CMS.Views;
+
+/// <summary>
+/// 运单口岸申报
+/// </summary>
+public class Ceb513MessageUpInput : Ceb513MessageCrInput
+{
+    /// <summary>
+    /// 编号
+    /// </summary>
+    public long id { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace CMS.Views;
+/// <summary>
+/// 新增清单模板_清单订单
+/// </summary>
+public class Ceb603MessageInventoryListUpInput : Ceb603MessageInventoryHeadCrInput
+{
+    /// <summary>
+    /// 编号
+    /// </summary>
+    public long id { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace CMS.Views;
+/// <summary>
+/// 新增单证发货_清单订单
+/// </summary>
+public class Ceb604MessageUpInput : Ceb603MessageInventoryHeadCrInput
+{
+    /// <summary>
+    /// 编号
+    /// </summary>
+    public long id { get; set; }
+}

@@ -1,0 +1,34 @@
+using System;
+using IMS.Common.View;
+
+namespace CMS.Views
+{
+    /// <summary>
+    /// Ceb712MessageInfoOutput
+    /// </summary>
+    public class Ceb712MessageInfoOutput
+    {
+        /// <summary>
+        /// Receipt key.
+        /// </summary>
+        public long id { get; set; }
+
+        /// <summary>
+        /// 申报状态
+        /// </summary>		
+        public string returnStatus { get; set; }
+
+
+        /// <summary>
+        /// 回执时间
+        /// </summary>		
+        public DateTime? returnTime { get; set; }
+
+
+        /// <summary>
+        /// 回执详细信息
+        /// </summary>		
+        public string returnInfo { get; set; }
+
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Data;
+using CMS.Model;
+
+namespace CMS.Views.Converters
+{
+    /// <summary>
+    /// Lists the company name of every responsible party, one per line, in collection order.
+    /// </summary>
+    [ValueConversion(typeof(IEnumerable<DeficiencyCauser>), typeof(string))]
+    public class DeficiencyCauserConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType,
+            object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+
+            // A value that is not an IEnumerable of DeficiencyCauser makes the list constructor
+            // throw.
+            List<DeficiencyCauser> values = new List<DeficiencyCauser>(value as IEnumerable<DeficiencyCauser>);
+
+            // Each entry must have a Company, otherwise the lambda throws.
+            List<string> names = values.ConvertAll(x =>  x.Company.Name);
+
+            string con = "";
+            foreach (string val in names)
+            {
+                // The emptiness check also skips a name that is empty when it comes first, so
+                // lines after it move up one.
+                if (con != "")
+                {
+                    con = con + Environment.NewLine + val;
+                }
+                else
+                {
+                    con = val;
+                }
+            }
+
+            return con;
+        }
+
+        public object ConvertBack(object value, Type targetType,
+            object parameter, System.Globalization.CultureInfo culture)
+        {
+            return DependencyProperty.UnsetValue;            
+        }
+    }
+}
