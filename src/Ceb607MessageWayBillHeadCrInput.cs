@@ -1,11 +1,11 @@
-using IMS.Common.Common;
 using IMS.Common.View;
 using System.ComponentModel.DataAnnotations;
-using static IMS.Common.Enum.ExceptionEnum;
 
 namespace CMS.Views;
 /// <summary>
 /// 新增运单_运单订单
+/// Create payload for a declaration waybill head; declarePlatformId is a string here but a long
+/// on both outputs, so it has to parse as a number to round-trip.
 /// </summary>
 public class Ceb607MessageWayBillHeadCrInput
 {
@@ -14,7 +14,7 @@ public class Ceb607MessageWayBillHeadCrInput
     /// 报文申报平台 
     /// </summary>
 
-    public long declarePlatformId { get; set; }
+    public string? declarePlatformId { get; set; }
 
     /// <summary>
     /// 回执类型
@@ -75,6 +75,7 @@ public class Ceb607MessageWayBillHeadCrInput
     public string? domesticTrafNo { get; set; }
     /// <summary>
     /// 毛重（公斤）
+    /// A non-nullable decimal, so a request that leaves it out binds as 0 rather than null.
     /// </summary>
     public decimal grossWeight { get; set; }
     /// <summary>
@@ -104,6 +105,8 @@ public class Ceb607MessageWayBillHeadCrInput
     public string? status { get; set; }
     /// <summary>
     /// 子订单
+    /// Line items and receipts are sent nested under the head; a missing list binds as null,
+    /// not empty.
     /// </summary>
     public List<Ceb607MessageWayBillListCrInput>? ceb607MessageWayBillListList { get; set; }
 

@@ -1,0 +1,3 @@
+// TodoDateFilterHelper imports this namespace and uses nothing of it; it is declared here, empty,
+// so that the import compiles.
+namespace CMS.Model.Helpers { }
