@@ -27,20 +27,7 @@ namespace CMS.Views.Converters
             // Each entry must have a Company, otherwise the lambda throws.
             List<string> names = values.ConvertAll(x =>  x.Company.Name);
 
-            string con = "";
-            foreach (string val in names)
-            {
-                // The emptiness check also skips a name that is empty when it comes first, so
-                // lines after it move up one.
-                if (con != "")
-                {
-                    con = con + Environment.NewLine + val;
-                }
-                else
-                {
-                    con = val;
-                }
-            }
+            string con = string.Join(Environment.NewLine, names);
 
             return con;
         }

@@ -31,24 +31,12 @@ namespace CMS.Views.Converters
                 }
                 else
                 {
-                    // A missing deadline gives an empty entry. After the first entry it still
-                    // keeps its line; as the first entry it is lost and the later lines move up.
+                    // A missing deadline gives an empty entry, which keeps its line.
                     return "";
                 }
             });
 
-            string con = "";
-            foreach (string val in dates)
-            {
-                if (con != "")
-                {
-                    con = con + Environment.NewLine + val;
-                }
-                else
-                {
-                    con = val;
-                }
-            }
+            string con = string.Join(Environment.NewLine, dates);
 
             return con;
         }

@@ -30,24 +30,12 @@ namespace CMS.Views.Converters
                 }
                 else
                 {
-                    // A missing status gives an empty entry. As the first entry it is dropped by
-                    // the join below, so the following lines move up one.
+                    // A missing status gives an empty entry, which keeps its line.
                     return "";
                 }
             });
 
-            string con = "";
-            foreach (string val in states)
-            {
-                if (con != "")
-                {
-                    con = con + Environment.NewLine + val;
-                }
-                else
-                {
-                    con = val;
-                }
-            }
+            string con = string.Join(Environment.NewLine, states);
 
             return con;
         }
