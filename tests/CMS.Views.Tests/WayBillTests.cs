@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using CMS.Views;
 using Newtonsoft.Json;
 
@@ -17,6 +18,20 @@ namespace CMS.Views.Tests
             Assert.Equal("BILL-7", input.billNo);
             Assert.Equal(new[] { "L1", "L2" }, input.ceb607MessageWayBillListList.Select(x => x.logisticsNo));
             Assert.Equal("120", Assert.Single(input.ceb608MessageList).returnStatus);
+        }
+
+        [Theory]
+        [InlineData("3", false)]
+        [InlineData("abc", false)]
+        [InlineData("1", true)]
+        [InlineData("", true)]
+        public void StatusRuleRefusesValuesOutsideZeroToOne(string status, bool valid)
+        {
+            var input = new Ceb607MessageWayBillHeadCrInput { status = status };
+            var results = new List<ValidationResult>();
+
+            Assert.Equal(valid, Validator.TryValidateObject(input, new ValidationContext(input), results, validateAllProperties: true));
+            Assert.Equal(valid ? new string[0] : new[] { "状态不正确" }, results.Select(x => x.ErrorMessage));
         }
     }
 }
