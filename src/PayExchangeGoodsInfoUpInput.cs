@@ -10,12 +10,11 @@ namespace CMS.Views
     ///<summary>
     ///商品信息修改入参
     ///</summary>
-    public class PayExchangeGoodsInfoUpInput : PayExchangeInfoHeadCrInput
+    public class PayExchangeGoodsInfoUpInput : PayExchangeGoodsInfoCrInput
     {
         /// <summary>
-        /// This update input inherits from the payment head create input, not from the goods create
-        /// input, so it carries head fields plus this key.
+        /// Key of the goods record to update; every other field comes from the goods create input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -10,11 +10,11 @@ namespace CMS.Views
     ///<summary>
     ///支付流水单修改入参
     ///</summary>
-    public class PayExchangeInfoListUpInput : PayExchangeInfoHeadCrInput
+    public class PayExchangeInfoListUpInput : PayExchangeInfoListCrInput
     {
         /// <summary>
-        /// This update input also inherits from the payment head create input, so it carries head
-        /// fields rather than list fields.
+        /// Key of the payment list record to update; every other field comes from the list create
+        /// input.
         /// </summary>
         public long id { get; set; }
     }

@@ -1,5 +1,6 @@
 using IMS.Common.Enum;
 using IMS.Common.Extensions;
+using Newtonsoft.Json;
 namespace CMS.Views
 {
     /// <summary>
@@ -8,8 +9,8 @@ namespace CMS.Views
     public class PayExchangeServiceInfoOutput
     {
         /// <summary>
-        /// Key of the service record; this output also returns the certificate and its password as
-        /// plain strings.
+        /// Key of the service record; the certificate and its password stay out of the JSON sent to
+        /// callers.
         /// </summary>
         public long id { get; set; }
         /// <summary>
@@ -27,10 +28,12 @@ namespace CMS.Views
         /// <summary>
         /// 证书
         /// </summary>
+        [JsonIgnore]
         public string cert { get; set; }
         /// <summary>
         /// 证书密码
         /// </summary>
+        [JsonIgnore]
         public string certPwd { get; set; }
         /// <summary>
         /// 请求地址

@@ -1,5 +1,6 @@
 using IMS.Common.Enum;
 using IMS.Common.Extensions;
+using Newtonsoft.Json;
 namespace CMS.Views
 {
     /// <summary>
@@ -8,8 +9,8 @@ namespace CMS.Views
     public class PayExchangeServiceListOutput
     {
         /// <summary>
-        /// Row key; each list row carries the certificate text and password as plain strings,
-        /// exactly as the Info output does.
+        /// Row key; as in the Info output, the certificate text and password stay out of the JSON
+        /// sent to callers.
         /// </summary>
         public long ID { get; set; }
         /// <summary>
@@ -27,10 +28,12 @@ namespace CMS.Views
         /// <summary>
         /// 证书
         /// </summary>
+        [JsonIgnore]
         public string Cert { get; set; }
         /// <summary>
         /// 证书密码
         /// </summary>
+        [JsonIgnore]
         public string CertPwd { get; set; }
         /// <summary>
         /// 请求地址

@@ -39,6 +39,31 @@ namespace CMS.Views.Tests
         }
 
         [Fact]
+        public void ServiceOutputsKeepCertificateAndPasswordOutOfTheJson()
+        {
+            var info = JObject.FromObject(new PayExchangeServiceInfoOutput { id = 1, certNo = "C-1", cert = "MIIC", certPwd = "pw" });
+            Assert.Equal("C-1", (string)info["certNo"]);
+            Assert.Null(info["cert"]);
+            Assert.Null(info["certPwd"]);
+
+            var row = JObject.FromObject(new PayExchangeServiceListOutput { ID = 2, CertNo = "C-2", Cert = "MIIC", CertPwd = "pw" });
+            Assert.Equal("C-2", (string)row["CertNo"]);
+            Assert.Null(row["Cert"]);
+            Assert.Null(row["CertPwd"]);
+        }
+
+        [Theory]
+        [InlineData(typeof(PayExchangeGoodsInfoUpInput), "gname")]
+        [InlineData(typeof(PayExchangeInfoListUpInput), "recpName")]
+        public void RowUpdateInputsBindTheFieldsOfTheirOwnRow(Type type, string field)
+        {
+            var json = JObject.FromObject(JsonConvert.DeserializeObject(@"{ ""id"": 9, """ + field + @""": ""new"" }", type));
+
+            Assert.Equal(9L, (long)json["id"]);
+            Assert.Equal("new", (string)json[field]);
+        }
+
+        [Fact]
         public void UpdateInputsBindTheFieldsAndListsOfTheirCreateBase()
         {
             var order = JsonConvert.DeserializeObject<Ceb303MessageOrderHeadUpInput>(@"{ ""id"": 5,
