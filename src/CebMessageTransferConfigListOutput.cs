@@ -1,5 +1,6 @@
 using IMS.Common.Enum;
 using IMS.Common.Extensions;
+using Newtonsoft.Json;
 namespace CMS.Views
 {
     /// <summary>
@@ -22,6 +23,7 @@ namespace CMS.Views
         ///<summary>
         ///登录密码
         ///</summary>
+        [JsonIgnore]
         public string AppSecret { get; set; }
         ///<summary>
         ///证书编号
