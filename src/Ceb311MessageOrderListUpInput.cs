@@ -3,12 +3,12 @@ namespace CMS.Views
     /**
      * 订单单表修改输入
      */
-    public class Ceb311MessageOrderListUpInput : Ceb311MessageOrderHeadCrInput
+    public class Ceb311MessageOrderListUpInput : Ceb311MessageOrderListCrInput
     {
         /// <summary>
-        /// Adds the row key to every field of the order head create input. It is zero when the JSON
-        /// omits it.
+        /// Key of the row to update; every other field comes from the order line create input. It
+        /// is zero when the JSON omits it.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 订单退单修改输入
      */
-    public class Ceb312MessageUpInput : Ceb311MessageOrderHeadCrInput
+    public class Ceb312MessageUpInput : Ceb312MessageCrInput
     {
         /// <summary>
-        /// Adds the record key to all the fields of the order head create input.
+        /// Key of the return record to update; every other field comes from the order return create
+        /// input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

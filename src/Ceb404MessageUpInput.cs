@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 支付单退单修改输入
      */
-    public class Ceb404MessageUpInput : Ceb403MessageCrInput
+    public class Ceb404MessageUpInput : Ceb404MessageCrInput
     {
         /// <summary>
-        /// Adds the key to all the fields of the payment head create input.
+        /// Key of the return record to update; every other field comes from the payment return
+        /// create input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

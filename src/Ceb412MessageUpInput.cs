@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 支付凭证退单修改输入
     */
-    public class Ceb412MessageUpInput : Ceb411MessageCrInput
+    public class Ceb412MessageUpInput : Ceb412MessageCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the proof head create input.
+        /// Key of the return record to update; every other field comes from the proof return create
+        /// input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

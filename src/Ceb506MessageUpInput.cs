@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 运单退单修改输入
     */
-    public class Ceb506MessageUpInput : Ceb505MessageCrInput
+    public class Ceb506MessageUpInput : Ceb506MessageCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the waybill head create input.
+        /// Key of the return record to update; every other field comes from the return create
+        /// input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

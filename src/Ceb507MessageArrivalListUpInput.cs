@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 进境货物备案清单表体修改输入
      */
-    public class Ceb507MessageArrivalListUpInput : Ceb507MessageArrivalHeadCrInput
+    public class Ceb507MessageArrivalListUpInput : Ceb507MessageArrivalListCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the inbound head create input.
+        /// Key of the body row to update; every other field comes from the inbound list create
+        /// input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 进境货物备案清单退单修改输入
      */
-    public class Ceb508MessageUpInput : Ceb507MessageArrivalHeadCrInput
+    public class Ceb508MessageUpInput : Ceb508MessageCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the inbound head create input.
+        /// Key of the return record to update; every other field comes from the inbound return
+        /// create input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

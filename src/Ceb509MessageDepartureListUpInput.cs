@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 出境货物备案清单表体修改输入
      */
-    public class Ceb509MessageDepartureListUpInput : Ceb509MessageDepartureHeadCrInput
+    public class Ceb509MessageDepartureListUpInput : Ceb509MessageDepartureListCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the outbound head create input.
+        /// Key of the body row to update; every other field comes from the outbound list create
+        /// input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

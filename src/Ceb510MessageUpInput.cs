@@ -3,11 +3,12 @@ namespace CMS.Views
     /**
      * 出境货物备案清单退单修改输入
      */
-    public class Ceb510MessageUpInput : Ceb509MessageDepartureHeadCrInput
+    public class Ceb510MessageUpInput : Ceb510MessageCrInput
     {
         /// <summary>
-        /// Adds the key to every field of the outbound head create input.
+        /// Key of the return record to update; every other field comes from the outbound return
+        /// create input.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

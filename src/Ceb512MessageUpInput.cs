@@ -3,10 +3,10 @@ namespace CMS.Views;
 /// <summary>
 /// 新增单证清单订单
 /// </summary>
-public class Ceb512MessageUpInput : Ceb511MessageCrInput
+public class Ceb512MessageUpInput : Ceb512MessageCrInput
 {
     /// <summary>
     /// 编号
     /// </summary>
-    public long id { get; set; }
+    public new long id { get; set; }
 }

@@ -2,10 +2,10 @@ namespace CMS.Views;
 /// <summary>
 /// 运单口岸申报
 /// </summary>
-public class Ceb514MessageUpInput : Ceb513MessageCrInput
+public class Ceb514MessageUpInput : Ceb514MessageCrInput
 {
     /// <summary>
     /// 编号
     /// </summary>
-    public long id { get; set; }
+    public new long id { get; set; }
 }

@@ -2,10 +2,10 @@ namespace CMS.Views;
 /// <summary>
 /// 新增单证发货_清单订单
 /// </summary>
-public class Ceb604MessageUpInput : Ceb603MessageInventoryHeadCrInput
+public class Ceb604MessageUpInput : Ceb604MessageCrInput
 {
     /// <summary>
     /// 编号
     /// </summary>
-    public long id { get; set; }
+    public new long id { get; set; }
 }

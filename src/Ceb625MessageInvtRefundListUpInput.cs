@@ -6,12 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb625MessageInvtRefundListUpInput
     /// </summary>
-    public class Ceb625MessageInvtRefundListUpInput : Ceb625MessageInvtRefundHeadCrInput
+    public class Ceb625MessageInvtRefundListUpInput : Ceb625MessageInvtRefundListCrInput
     {
         /// <summary>
-        /// Although named as a line-item update, this type derives from the head create model, not
-        /// the line-item model, so it carries head fields plus an id.
+        /// Key of the line item to update; every other field comes from the line-item create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

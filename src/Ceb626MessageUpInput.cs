@@ -6,12 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb626MessageUpInput
     /// </summary>
-    public class Ceb626MessageUpInput : Ceb625MessageInvtRefundHeadCrInput
+    public class Ceb626MessageUpInput : Ceb626MessageCrInput
     {
         /// <summary>
-        /// Derives from the refund head create model, not from the receipt model, so it carries
-        /// head fields plus an id.
+        /// Key of the receipt to update; every other field comes from the receipt create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -6,11 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb701MessageSummaryApplyListUpInput
     /// </summary>
-    public class Ceb701MessageSummaryApplyListUpInput : Ceb701MessageSummaryApplyHeadCrInput
+    public class Ceb701MessageSummaryApplyListUpInput : Ceb701MessageSummaryApplyListCrInput
     {
         /// <summary>
-        /// Derives from the summary head create model, not the line model.
+        /// Derives from the summary line create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -6,11 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb702MessageUpInput
     /// </summary>
-    public class Ceb702MessageUpInput : Ceb701MessageSummaryApplyHeadCrInput
+    public class Ceb702MessageUpInput : Ceb702MessageCrInput
     {
         /// <summary>
-        /// Derives from the summary head create model, not the receipt model.
+        /// Derives from the receipt create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -6,11 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb711MessageDeliveryListUpInput
     /// </summary>
-    public class Ceb711MessageDeliveryListUpInput : Ceb711MessageDeliveryHeadCrInput
+    public class Ceb711MessageDeliveryListUpInput : Ceb711MessageDeliveryListCrInput
     {
         /// <summary>
-        /// Derives from the delivery head create model, not the line model.
+        /// Derives from the delivery line create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

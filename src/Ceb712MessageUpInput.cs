@@ -6,11 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb712MessageUpInput
     /// </summary>
-    public class Ceb712MessageUpInput : Ceb711MessageDeliveryHeadCrInput
+    public class Ceb712MessageUpInput : Ceb712MessageCrInput
     {
         /// <summary>
-        /// Derives from the delivery head create model, not the receipt model.
+        /// Derives from the receipt create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

@@ -6,11 +6,11 @@ namespace CMS.Views
     /// <summary>
     /// Ceb792MessageSummaryResultListUpInput
     /// </summary>
-    public class Ceb792MessageSummaryResultListUpInput : Ceb792MessageSummaryResultHeadCrInput
+    public class Ceb792MessageSummaryResultListUpInput : Ceb792MessageSummaryResultListCrInput
     {
         /// <summary>
-        /// Derives from the summary result head create model, not the line model.
+        /// Derives from the summary result line create model.
         /// </summary>
-        public long id { get; set; }
+        public new long id { get; set; }
     }
 }

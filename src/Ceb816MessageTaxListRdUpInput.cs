@@ -10,11 +10,11 @@ namespace CMS.Views
     ///<summary>
     ///表体信息修改入参
     ///</summary>
-    public class Ceb816MessageTaxListRdUpInput : Ceb816MessageTaxHeadRdCrInput
+    public class Ceb816MessageTaxListRdUpInput : Ceb816MessageTaxListRdCrInput
     {
 		///<summary>
 		///主键
 		///</summary>
-		public long id { get; set; }
+		public new long id { get; set; }
     }
 }

@@ -10,11 +10,11 @@ namespace CMS.Views
     ///<summary>
     ///支付结果信息表体交易信息修改入参
     ///</summary>
-    public class Ceb819MessagePayInvtListUpInput : Ceb819MessagePayHeadCrInput
+    public class Ceb819MessagePayInvtListUpInput : Ceb819MessagePayInvtListCrInput
     {
 		///<summary>
 		///主键编号
 		///</summary>
-		public long id { get; set; }
+		public new long id { get; set; }
     }
 }

@@ -10,11 +10,11 @@ namespace CMS.Views
     ///<summary>
     ///支付结果信息表体费用修改入参
     ///</summary>
-    public class Ceb819MessagePayTaxFeeListUpInput : Ceb819MessagePayHeadCrInput
+    public class Ceb819MessagePayTaxFeeListUpInput : Ceb819MessagePayTaxFeeListCrInput
     {
 		///<summary>
 		///主键编号
 		///</summary>
-		public long id { get; set; }
+		public new long id { get; set; }
     }
 }

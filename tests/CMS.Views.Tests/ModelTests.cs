@@ -39,7 +39,7 @@ namespace CMS.Views.Tests
         }
 
         [Fact]
-        public void ServiceOutputsKeepCertificateAndPasswordOutOfTheJson()
+        public void OutputsKeepCertificatesAndPasswordsOutOfTheJson()
         {
             var info = JObject.FromObject(new PayExchangeServiceInfoOutput { id = 1, certNo = "C-1", cert = "MIIC", certPwd = "pw" });
             Assert.Equal("C-1", (string)info["certNo"]);
@@ -50,9 +50,42 @@ namespace CMS.Views.Tests
             Assert.Equal("C-2", (string)row["CertNo"]);
             Assert.Null(row["Cert"]);
             Assert.Null(row["CertPwd"]);
+
+            var config = JObject.FromObject(new CebMessageTransferConfigListOutput { ID = 3, AppId = "app", AppSecret = "pw" });
+            Assert.Equal("app", (string)config["AppId"]);
+            Assert.Null(config["AppSecret"]);
         }
 
         [Theory]
+        [InlineData(typeof(Ceb213MessageInvtRefundListUpInput), "gname")]
+        [InlineData(typeof(Ceb214MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb216MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb303MessageOrderListUpInput), "itemName")]
+        [InlineData(typeof(Ceb304MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb311MessageOrderListUpInput), "itemName")]
+        [InlineData(typeof(Ceb312MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb404MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb412MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb506MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb507MessageArrivalListUpInput), "totalPackageNo")]
+        [InlineData(typeof(Ceb508MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb509MessageDepartureListUpInput), "totalPackageNo")]
+        [InlineData(typeof(Ceb510MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb512MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb514MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb603MessageInventoryListUpInput), "itemName")]
+        [InlineData(typeof(Ceb604MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb606MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb625MessageInvtRefundListUpInput), "gname")]
+        [InlineData(typeof(Ceb626MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb701MessageSummaryApplyListUpInput), "invtNo")]
+        [InlineData(typeof(Ceb702MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb711MessageDeliveryListUpInput), "logisticsNo")]
+        [InlineData(typeof(Ceb712MessageUpInput), "returnInfo")]
+        [InlineData(typeof(Ceb792MessageSummaryResultListUpInput), "gcode")]
+        [InlineData(typeof(Ceb816MessageTaxListRdUpInput), "itemName")]
+        [InlineData(typeof(Ceb819MessagePayInvtListUpInput), "taxNo")]
+        [InlineData(typeof(Ceb819MessagePayTaxFeeListUpInput), "taxFee")]
         [InlineData(typeof(PayExchangeGoodsInfoUpInput), "gname")]
         [InlineData(typeof(PayExchangeInfoListUpInput), "recpName")]
         public void RowUpdateInputsBindTheFieldsOfTheirOwnRow(Type type, string field)
