@@ -65,8 +65,8 @@ namespace CMS.Views.Controls
                   if (s != null)
                   {
                       // The caption also serves as the tooltip.
-                      s.ToolTip = e.NewValue.ToString();
-                      s.textBlock.Text = e.NewValue.ToString();
+                      s.ToolTip = e.NewValue?.ToString();
+                      s.textBlock.Text = e.NewValue?.ToString();
                   }
               }));
 
