@@ -2,6 +2,7 @@ using System.Windows.Controls;
 using SpreadsheetLight;
 using System.IO;
 using CMS.WPF.Controls;
+using System.Xml;
 using System.Xml.Linq;
 using System;
 using System.Collections.Generic;
@@ -94,8 +95,8 @@ namespace CMS.Views.Helpers
                             }
                         }
 
-                        // Any error while deleting or saving is swallowed, so a failed export
-                        // gives the caller no signal.
+                        // An error while deleting or saving goes on to the caller, so a failed
+                        // export is not taken for a written file.
                         try
                         {
                             if (File.Exists(filePath))
@@ -106,6 +107,7 @@ namespace CMS.Views.Helpers
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
 
                     }
@@ -115,8 +117,8 @@ namespace CMS.Views.Helpers
 
         /// <summary>
         /// Each item becomes an element named after its runtime type under a single root, with one
-        /// child per column named by the header text. A header that is not a valid XML name makes
-        /// the XElement constructor throw.
+        /// child per column named by the header text. Text that is not a valid XML name, such as a
+        /// header with a space, is encoded into one by XmlConvert.EncodeLocalName.
         /// </summary>
         public static void ExportXML(this DataGrid grid, string fileName)
         {
@@ -126,7 +128,7 @@ namespace CMS.Views.Helpers
 
             for (int i = 0; i < grid.Items.Count; i++)
             {
-                XElement x = new XElement(grid.Items[i].GetType().Name);
+                XElement x = new XElement(XmlConvert.EncodeLocalName(grid.Items[i].GetType().Name));
                 xDocument.Root.Add(x);
 
                 for (int j = 0; j < grid.Columns.Count; j++)
@@ -137,7 +139,7 @@ namespace CMS.Views.Helpers
                     if (cell.Content is TextBlock)
                     {
                         TextBlock t = cell.Content as TextBlock;
-                        x.Add(new XElement(grid.Columns[j].Header.ToString(), t.Text));
+                        x.Add(new XElement(XmlConvert.EncodeLocalName(grid.Columns[j].Header.ToString()), t.Text));
                     }
                     else
                     {
@@ -146,7 +148,7 @@ namespace CMS.Views.Helpers
                             CheckBox c = cell.Content as CheckBox;
                             // Checkbox cells are written as true or false; an undetermined state
                             // counts as false.
-                            x.Add(new XElement(grid.Columns[j].Header.ToString(), c.IsChecked == true));
+                            x.Add(new XElement(XmlConvert.EncodeLocalName(grid.Columns[j].Header.ToString()), c.IsChecked == true));
                         }
                     }
                 }
@@ -156,7 +158,7 @@ namespace CMS.Views.Helpers
 
         /// <summary>
         /// Writes semicolon-separated values, each wrapped in double quotes. Quotes inside the text
-        /// are not doubled, so a value that contains a quote breaks the field.
+        /// are doubled, so a value that contains a quote stays one field.
         /// </summary>
         public static void ExportCSV(this DataGrid grid, string fileName)
         {
@@ -170,14 +172,13 @@ namespace CMS.Views.Helpers
                 {
                     if (i == 0)
                     {
-                        // The separator is added only when the line already has text. If the first
-                        // column is an empty TextBlock, the next value therefore gets no leading
-                        // semicolon and the columns shift, e.g. "";"x" is written as """x".
+                        // The separator is added only when the line already has text, so it goes
+                        // before every field but the first.
                         if (!string.IsNullOrEmpty(headerLine))
                         {
                             headerLine += ";";
                         }
-                        headerLine += "\"" + grid.Columns[j].Header.ToString() + "\"";
+                        headerLine += "\"" + grid.Columns[j].Header.ToString().Replace("\"", "\"\"") + "\"";
                     }
 
                     var cell = grid.GetCell(i, j);
@@ -191,7 +192,7 @@ namespace CMS.Views.Helpers
                         {
                             line += ";";
                         }
-                        line += "\"" + t.Text + "\"";
+                        line += "\"" + t.Text.Replace("\"", "\"\"") + "\"";
                     }
                     else if (cell.Content is CheckBox)
                     {
@@ -215,6 +216,16 @@ namespace CMS.Views.Helpers
                             }
                             line += "\"0\"";
                         }
+                    }
+                    else
+                    {
+                        // Any other element gives an empty field, so the later values stay under
+                        // their headers.
+                        if (!string.IsNullOrEmpty(line))
+                        {
+                            line += ";";
+                        }
+                        line += "\"\"";
                     }
                 }
                 val.Add(line);
