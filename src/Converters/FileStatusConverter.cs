@@ -1,4 +1,5 @@
 using System;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using CMS.Model.Helpers;
@@ -56,9 +57,17 @@ namespace CMS.Views.Converters
         public object ConvertBack(object value, Type targetType,
             object parameter, System.Globalization.CultureInfo culture)
         {
-            // The reverse direction goes through the module helper and returns a module type, not
-            // a FileStatus.
-            return ModuleTypeHelper.GetModuleType(value as string);
+            // The reverse direction finds the FileStatus whose text this is; unknown text leaves the
+            // binding source unchanged.
+            foreach (FileStatus fileStatus in Enum.GetValues(typeof(FileStatus)))
+            {
+                if ((string)Convert(fileStatus, targetType, parameter, culture) == value as string)
+                {
+                    return fileStatus;
+                }
+            }
+
+            return DependencyProperty.UnsetValue;
         }
     }
 }
