@@ -27,9 +27,7 @@ namespace CMS.Views.Converters
             // Each entry must have a Company, otherwise the lambda throws.
             List<string> names = values.ConvertAll(x =>  x.Company.Name);
 
-            string con = string.Join(Environment.NewLine, names);
-
-            return con;
+            return string.Join(Environment.NewLine, names);
         }
 
         public object ConvertBack(object value, Type targetType,

@@ -36,9 +36,7 @@ namespace CMS.Views.Converters
                 }
             });
 
-            string con = string.Join(Environment.NewLine, dates);
-
-            return con;
+            return string.Join(Environment.NewLine, dates);
         }
 
         public object ConvertBack(object value, Type targetType,

@@ -35,9 +35,7 @@ namespace CMS.Views.Converters
                 }
             });
 
-            string con = string.Join(Environment.NewLine, states);
-
-            return con;
+            return string.Join(Environment.NewLine, states);
         }
 
         public object ConvertBack(object value, Type targetType,
