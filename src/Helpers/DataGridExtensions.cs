@@ -97,18 +97,11 @@ namespace CMS.Views.Helpers
 
                         // An error while deleting or saving goes on to the caller, so a failed
                         // export is not taken for a written file.
-                        try
-                        {
-                            if (File.Exists(filePath))
-                                File.Delete(filePath);
+                        if (File.Exists(filePath))
+                            File.Delete(filePath);
 
-                            // The extension is forced to xlsx whatever the given name carried.
-                            document.SaveAs(Path.ChangeExtension(filePath, "xlsx"));
-                        }
-                        catch (Exception)
-                        {
-                            throw;
-                        }
+                        // The extension is forced to xlsx whatever the given name carried.
+                        document.SaveAs(Path.ChangeExtension(filePath, "xlsx"));
 
                     }
                 }
@@ -162,7 +155,7 @@ namespace CMS.Views.Helpers
         /// </summary>
         public static void ExportCSV(this DataGrid grid, string fileName)
         {
-            List<string> val = new List<string>();
+            List<string> lines = new List<string>();
             string headerLine = "";
 
             for (int i = 0; i < grid.Items.Count; i++)
@@ -228,14 +221,14 @@ namespace CMS.Views.Helpers
                         line += "\"\"";
                     }
                 }
-                val.Add(line);
+                lines.Add(line);
             }
 
             // The header goes in front of the rows; with no items the file holds a single empty
             // line.
-            val.Insert(0, headerLine);
+            lines.Insert(0, headerLine);
 
-            File.WriteAllLines(Path.ChangeExtension(fileName, "csv"), val.ToArray());
+            File.WriteAllLines(Path.ChangeExtension(fileName, "csv"), lines);
         }
 
         #endregion
