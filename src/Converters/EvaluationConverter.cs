@@ -18,23 +18,23 @@ namespace CMS.Views.Converters
                 return null;
             }
 
-            int some = (int)value;
+            int rating = (int)value;
             // Zero, and any value the checks below do not catch, uses the middle image.
             string pic = "Smiley3.png";
 
-            if (some <= -2)
+            if (rating <= -2)
             {
                 pic = "Smiley1.png";
             }
-            else if (some == -1)
+            else if (rating == -1)
             {
                 pic = "Smiley2.png";
             }
-            else if (some >= 2)
+            else if (rating >= 2)
             {
                 pic = "Smiley5.png";
             }
-            else if (some == 1)
+            else if (rating == 1)
             {
                 pic = "Smiley4.png";
             }

@@ -44,11 +44,11 @@ namespace CMS.Views.Converters
         public object ConvertBack(object value, Type targetType,
             object parameter, System.Globalization.CultureInfo culture)
         {
-            string type = value as string;
+            string text = value as string;
 
             foreach (var item in FilterCombinationTypeText)
             {
-                if (item.Value == type)
+                if (item.Value == text)
                 {
                     return item.Key;
                 }

@@ -40,10 +40,10 @@ namespace CMS.Views.Converters
                 return null;
             }
 
-            var rel = (CMS.ViewModels.General.FilterDefinition)value;
+            var definition = (CMS.ViewModels.General.FilterDefinition)value;
 
             // A relation missing from the table makes the indexer throw KeyNotFoundException.
-            return ColumnFactory.GetColumnHeader(rel.ColumnType) + " " + FilterRelationText[rel.RelationType] + " " + rel.ObjectString;
+            return ColumnFactory.GetColumnHeader(definition.ColumnType) + " " + FilterRelationText[definition.RelationType] + " " + definition.ObjectString;
         }
 
         public object ConvertBack(object value, Type targetType,

@@ -46,13 +46,13 @@ namespace CMS.Views.Converters
         public object ConvertBack(object value, Type targetType,
             object parameter, System.Globalization.CultureInfo culture)
         {
-            string type = value as string;
+            string text = value as string;
 
             // The symbols are unique, so the reverse search finds at most one key; unknown text
             // leaves the binding source unchanged.
             foreach (var item in FilterRelationText)
             {
-                if (item.Value == type)
+                if (item.Value == text)
                 {
                     return item.Key;
                 }

@@ -19,22 +19,22 @@ namespace CMS.Views.Converters
                 return null;
             }
 
-            ProfileType weightType;
+            ProfileType profileType;
 
             if (value is ProfileType)
             {
-                weightType = (ProfileType)value;
+                profileType = (ProfileType)value;
             }
             else
             {
                 // Text that does not parse as a ProfileType gives null instead of throwing.
-                if (!Enum.TryParse(value.ToString(), out weightType))
+                if (!Enum.TryParse(value.ToString(), out profileType))
                 {
                     return null;
                 }
             }
 
-            return ProfileTypeHelper.GetName(weightType);
+            return ProfileTypeHelper.GetName(profileType);
         }
 
         // hier auch ein Beispiel für eine Konvertierung in die andere Richtung

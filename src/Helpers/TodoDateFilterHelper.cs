@@ -15,9 +15,9 @@ namespace CMS.Views.Helpers
     /// </summary>
     public static class TodoDateFilterHelper
     {
-        public static string GetName(TodoDateFilter dataType)
+        public static string GetName(TodoDateFilter filter)
         {
-            switch (dataType)
+            switch (filter)
             {
                 case TodoDateFilter.Open:
                     return ResX.CMS.Open;
@@ -41,10 +41,10 @@ namespace CMS.Views.Helpers
         /// </summary>
         public static TodoDateFilter GetModuleType(string name)
         {
-            foreach (TodoDateFilter dt in Enum.GetValues(typeof(TodoDateFilter)))
+            foreach (TodoDateFilter filter in Enum.GetValues(typeof(TodoDateFilter)))
             {
-                if (GetName(dt) == name)
-                    return dt;
+                if (GetName(filter) == name)
+                    return filter;
             }
 
             return TodoDateFilter.Finished;
