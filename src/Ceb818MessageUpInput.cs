@@ -15,6 +15,6 @@ namespace CMS.Views
 		///<summary>
 		///ID
 		///</summary>
-		public long id { get; set; }
+		public new long id { get; set; }
     }
 }
